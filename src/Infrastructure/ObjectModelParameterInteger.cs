@@ -1,7 +1,7 @@
 namespace Rendario.Applications.SAL.Infrastructure
 {
     /// <summary>
-    /// A integer setting bound to a named object-model entry.
+    /// An integer setting bound to a named object-model entry.
     /// </summary>
     public abstract class ObjectModelParameterInteger : ObjectModelParameter<int>
     {
